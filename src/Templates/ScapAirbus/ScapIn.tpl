@@ -1,0 +1,3 @@
+{{~ for item in model.arrays ~}}
+{{ item.name }}={{ item.values | array.join "," }}
+{{~ end ~}}
